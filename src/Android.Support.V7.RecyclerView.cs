@@ -14,7 +14,6 @@ using Android.Runtime;
 
 namespace Android.Support.V7.Widget {
 	// Metadata.xml XPath class reference: path="/api/package[@name='android.support.v7.widget']/class[@name='RecyclerView']"
-	[global::Android.Runtime.Register ("android/support/v7/widget/RecyclerView", DoNotGenerateAcw=true)]
 	public partial class RecyclerView : global::Android.Views.ViewGroup {
 	
 		// Metadata.xml XPath class reference: path="/api/package[@name='android.support.v7.widget']/class[@name='RecyclerView.LayoutManager']"

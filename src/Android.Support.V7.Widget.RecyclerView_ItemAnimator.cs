@@ -216,6 +216,12 @@ namespace Android.Support.V7.Widget {
 				return cb_isRunning;
 			}
 
+			static bool n_IsRunning (IntPtr jnienv, IntPtr native__this)
+			{
+				ItemAnimator __this = Java.Lang.Object.GetObject<ItemAnimator> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				return __this.IsRunning;
+			}
+
 			public abstract bool IsRunning {
 				[Register ("isRunning", "()Z", "GetIsRunningHandler")]
 				get;

@@ -462,6 +462,24 @@ namespace Android.Support.V7.Widget
 					cb_onScrolled_Landroid_support_v7_widget_RecyclerView_II = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, int, int>) n_OnScrolled_Landroid_support_v7_widget_RecyclerView_II);
 				return cb_onScrolled_Landroid_support_v7_widget_RecyclerView_II;
 			}
+
+			static void n_OnScrolled_Landroid_support_v7_widget_RecyclerView_II (IntPtr jnienv, IntPtr native__this, IntPtr native_recyclerView, int dx, int dy)
+			{
+				RecyclerView.OnScrollListener __this = global::Java.Lang.Object.GetObject<RecyclerView.OnScrollListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				RecyclerView recyclerView = global::Java.Lang.Object.GetObject<RecyclerView> (native_recyclerView, JniHandleOwnership.DoNotTransfer);
+				__this.OnScrolled (recyclerView, dx, dy);
+			}
+
+			[Register ("onScrolled", "(Landroid/support/v7/widget/RecyclerView;II)V", "GetOnScrolled_Landroid_support_v7_widget_RecyclerView_IIHandler")]
+			public virtual unsafe void OnScrolled (RecyclerView recyclerView, int dx, int dy)
+			{
+				if (id_onScrolled_Landroid_support_v7_widget_RecyclerView_II == IntPtr.Zero)
+					id_onScrolled_Landroid_support_v7_widget_RecyclerView_II = JNIEnv.GetMethodID (class_ref, "onScrolled", "(Landroid/support/v7/widget/RecyclerView;II)V");
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onScrolled_Landroid_support_v7_widget_RecyclerView_II, new JValue (recyclerView), new JValue (dx), new JValue (dy));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onScrolled", "(Landroid/support/v7/widget/RecyclerView;II)V"), new JValue (recyclerView), new JValue (dx), new JValue (dy));
+			}
 		}
 	}
 }
