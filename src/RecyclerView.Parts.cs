@@ -203,6 +203,32 @@ namespace Android.Support.V7.Widget {
 			static IntPtr id_onInitializeAccessibilityEvent_Landroid_support_v7_widget_RecyclerView_Recycler_Landroid_support_v7_widget_RecyclerView_State_Landroid_view_accessibility_AccessibilityEvent_;
 			static IntPtr id_requestSimpleAnimationsInNextLayout;
 
+			static Delegate cb_getItemViewType_Landroid_view_View_;
+			static Delegate cb_performAccessibilityAction_Landroid_support_v7_widget_RecyclerView_Recycler_Landroid_support_v7_widget_RecyclerView_State_ILandroid_os_Bundle_;
+
+			static Delegate GetGetItemViewType_Landroid_view_View_Handler ()
+			{
+				if (cb_getItemViewType_Landroid_view_View_ == null)
+					cb_getItemViewType_Landroid_view_View_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, int>) n_GetItemViewType_Landroid_view_View_);
+				return cb_getItemViewType_Landroid_view_View_;
+			}
+
+			static Delegate GetPerformAccessibilityAction_Landroid_support_v7_widget_RecyclerView_Recycler_Landroid_support_v7_widget_RecyclerView_State_ILandroid_os_Bundle_Handler ()
+			{
+				if (cb_performAccessibilityAction_Landroid_support_v7_widget_RecyclerView_Recycler_Landroid_support_v7_widget_RecyclerView_State_ILandroid_os_Bundle_ == null)
+					cb_performAccessibilityAction_Landroid_support_v7_widget_RecyclerView_Recycler_Landroid_support_v7_widget_RecyclerView_State_ILandroid_os_Bundle_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr, int, IntPtr, bool>) n_PerformAccessibilityAction_Landroid_support_v7_widget_RecyclerView_Recycler_Landroid_support_v7_widget_RecyclerView_State_ILandroid_os_Bundle_);
+				return cb_performAccessibilityAction_Landroid_support_v7_widget_RecyclerView_Recycler_Landroid_support_v7_widget_RecyclerView_State_ILandroid_os_Bundle_;
+			}
+
+			static bool n_PerformAccessibilityAction_Landroid_support_v7_widget_RecyclerView_Recycler_Landroid_support_v7_widget_RecyclerView_State_ILandroid_os_Bundle_ (IntPtr jnienv, IntPtr native__this, IntPtr native_recycler, IntPtr native_state, int action, IntPtr native_args)
+			{
+				var __this = Java.Lang.Object.GetObject<Android.Support.V7.Widget.RecyclerView.LayoutManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				var recycler = Java.Lang.Object.GetObject<Android.Support.V7.Widget.RecyclerView.Recycler> (native_recycler, JniHandleOwnership.DoNotTransfer);
+				var state = Java.Lang.Object.GetObject<Android.Support.V7.Widget.RecyclerView.State> (native_state, JniHandleOwnership.DoNotTransfer);
+				var args = Java.Lang.Object.GetObject<Android.OS.Bundle> (native_args, JniHandleOwnership.DoNotTransfer);
+				return __this.PerformAccessibilityAction (recycler, state, action, args);
+			}
+
 			[Register ("onInitializeAccessibilityEvent", "(Landroid/support/v7/widget/RecyclerView$Recycler;Landroid/support/v7/widget/RecyclerView$State;Landroid/view/accessibility/AccessibilityEvent;)V", "GetOnInitializeAccessibilityEvent_Landroid_support_v7_widget_RecyclerView_Recycler_Landroid_support_v7_widget_RecyclerView_State_Landroid_view_accessibility_AccessibilityEvent_Handler")]
 			public virtual unsafe void OnInitializeAccessibilityEvent (Recycler recycler, State state, Android.Views.Accessibility.AccessibilityEvent e)
 			{
@@ -245,6 +271,106 @@ namespace Android.Support.V7.Widget {
 			static IntPtr id_isItemRemoved;
 			static IntPtr id_isViewInvalid;
 			static IntPtr id_viewNeedsUpdate;
+		}
+
+		public abstract partial class ItemAnimator {
+
+			static Delegate GetAnimateAdd_Landroid_support_v7_widget_RecyclerView_ViewHolder_Handler ()
+			{
+				if (cb_animateAdd_Landroid_support_v7_widget_RecyclerView_ViewHolder_ == null)
+					cb_animateAdd_Landroid_support_v7_widget_RecyclerView_ViewHolder_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, bool>) n_AnimateAdd_Landroid_support_v7_widget_RecyclerView_ViewHolder_);
+				return cb_animateAdd_Landroid_support_v7_widget_RecyclerView_ViewHolder_;
+			}
+
+			static bool n_AnimateAdd_Landroid_support_v7_widget_RecyclerView_ViewHolder_ (IntPtr jnienv, IntPtr native__this, IntPtr native_holder)
+			{
+				var __this = Java.Lang.Object.GetObject<Android.Support.V7.Widget.RecyclerView.ItemAnimator> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				var holder = Java.Lang.Object.GetObject<Android.Support.V7.Widget.RecyclerView.ViewHolder> (native_holder, JniHandleOwnership.DoNotTransfer);
+				return __this.AnimateAdd (holder);
+			}
+
+			static Delegate GetAnimateChange_Landroid_support_v7_widget_RecyclerView_ViewHolder_Landroid_support_v7_widget_RecyclerView_ViewHolder_IIIIHandler ()
+			{
+				if (cb_animateChange_Landroid_support_v7_widget_RecyclerView_ViewHolder_Landroid_support_v7_widget_RecyclerView_ViewHolder_IIII == null)
+					cb_animateChange_Landroid_support_v7_widget_RecyclerView_ViewHolder_Landroid_support_v7_widget_RecyclerView_ViewHolder_IIII = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr, int, int, int, int, bool>) n_AnimateChange_Landroid_support_v7_widget_RecyclerView_ViewHolder_Landroid_support_v7_widget_RecyclerView_ViewHolder_IIII);
+				return cb_animateChange_Landroid_support_v7_widget_RecyclerView_ViewHolder_Landroid_support_v7_widget_RecyclerView_ViewHolder_IIII;
+			}
+
+			static bool n_AnimateChange_Landroid_support_v7_widget_RecyclerView_ViewHolder_Landroid_support_v7_widget_RecyclerView_ViewHolder_IIII (IntPtr jnienv, IntPtr native__this, IntPtr native_oldHolder, IntPtr native_newHolder, int fromLeft, int fromTop, int toLeft, int toTop)
+			{
+				var __this = Java.Lang.Object.GetObject<Android.Support.V7.Widget.RecyclerView.ItemAnimator> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				var oldHolder = Java.Lang.Object.GetObject<Android.Support.V7.Widget.RecyclerView.ViewHolder> (native_oldHolder, JniHandleOwnership.DoNotTransfer);
+				var newHolder = Java.Lang.Object.GetObject<Android.Support.V7.Widget.RecyclerView.ViewHolder> (native_newHolder, JniHandleOwnership.DoNotTransfer);
+				return __this.AnimateChange (oldHolder, newHolder, fromLeft, fromTop, toLeft, toTop);
+			}
+
+			static Delegate GetAnimateMove_Landroid_support_v7_widget_RecyclerView_ViewHolder_IIIIHandler ()
+			{
+				if (cb_animateMove_Landroid_support_v7_widget_RecyclerView_ViewHolder_IIII == null)
+					cb_animateMove_Landroid_support_v7_widget_RecyclerView_ViewHolder_IIII = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, int, int, int, int, bool>) n_AnimateMove_Landroid_support_v7_widget_RecyclerView_ViewHolder_IIII);
+				return cb_animateMove_Landroid_support_v7_widget_RecyclerView_ViewHolder_IIII;
+			}
+
+			static bool n_AnimateMove_Landroid_support_v7_widget_RecyclerView_ViewHolder_IIII (IntPtr jnienv, IntPtr native__this, IntPtr native_holder, int fromX, int fromY, int toX, int toY)
+			{
+				var __this = Java.Lang.Object.GetObject<Android.Support.V7.Widget.RecyclerView.ItemAnimator> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				var holder = Java.Lang.Object.GetObject<Android.Support.V7.Widget.RecyclerView.ViewHolder> (native_holder, JniHandleOwnership.DoNotTransfer);
+				return __this.AnimateMove (holder, fromX, fromY, toX, toY);
+			}
+
+			static Delegate GetAnimateRemove_Landroid_support_v7_widget_RecyclerView_ViewHolder_Handler ()
+			{
+				if (cb_animateRemove_Landroid_support_v7_widget_RecyclerView_ViewHolder_ == null)
+					cb_animateRemove_Landroid_support_v7_widget_RecyclerView_ViewHolder_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, bool>) n_AnimateRemove_Landroid_support_v7_widget_RecyclerView_ViewHolder_);
+				return cb_animateRemove_Landroid_support_v7_widget_RecyclerView_ViewHolder_;
+			}
+
+			static bool n_AnimateRemove_Landroid_support_v7_widget_RecyclerView_ViewHolder_ (IntPtr jnienv, IntPtr native__this, IntPtr native_holder)
+			{
+				var __this = Java.Lang.Object.GetObject<Android.Support.V7.Widget.RecyclerView.ItemAnimator> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				var holder = Java.Lang.Object.GetObject<Android.Support.V7.Widget.RecyclerView.ViewHolder> (native_holder, JniHandleOwnership.DoNotTransfer);
+				return __this.AnimateRemove (holder);
+			}
+
+			static Delegate GetEndAnimation_Landroid_support_v7_widget_RecyclerView_ViewHolder_Handler ()
+			{
+				if (cb_endAnimation_Landroid_support_v7_widget_RecyclerView_ViewHolder_ == null)
+					cb_endAnimation_Landroid_support_v7_widget_RecyclerView_ViewHolder_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_EndAnimation_Landroid_support_v7_widget_RecyclerView_ViewHolder_);
+				return cb_endAnimation_Landroid_support_v7_widget_RecyclerView_ViewHolder_;
+			}
+
+			static void n_EndAnimation_Landroid_support_v7_widget_RecyclerView_ViewHolder_ (IntPtr jnienv, IntPtr native__this, IntPtr native_item)
+			{
+				var __this = Java.Lang.Object.GetObject<Android.Support.V7.Widget.RecyclerView.ItemAnimator> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				var item = Java.Lang.Object.GetObject<Android.Support.V7.Widget.RecyclerView.ViewHolder> (native_item, JniHandleOwnership.DoNotTransfer);
+				__this.EndAnimation (item);
+			}
+
+			static Delegate GetEndAnimationsHandler ()
+			{
+				if (cb_endAnimations == null)
+					cb_endAnimations = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_EndAnimations);
+				return cb_endAnimations;
+			}
+
+			static void n_EndAnimations (IntPtr jnienv, IntPtr native__this)
+			{
+				var __this = Java.Lang.Object.GetObject<Android.Support.V7.Widget.RecyclerView.ItemAnimator> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				__this.EndAnimations ();
+			}
+
+			static Delegate GetRunPendingAnimationsHandler ()
+			{
+				if (cb_runPendingAnimations == null)
+					cb_runPendingAnimations = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_RunPendingAnimations);
+				return cb_runPendingAnimations;
+			}
+
+			static void n_RunPendingAnimations (IntPtr jnienv, IntPtr native__this)
+			{
+				var __this = Java.Lang.Object.GetObject<Android.Support.V7.Widget.RecyclerView.ItemAnimator> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				__this.RunPendingAnimations ();
+			}
 		}
 
 		[Register ("android/support/v7/widget/RecyclerView$ViewCacheExtension", DoNotGenerateAcw=true)]
@@ -292,6 +418,22 @@ namespace Android.Support.V7.Widget {
 		}
 
 		public abstract partial class SmoothScroller {
+
+			static Delegate GetOnTargetFound_Landroid_view_View_Landroid_support_v7_widget_RecyclerView_State_Landroid_support_v7_widget_RecyclerView_SmoothScroller_Action_Handler ()
+			{
+				if (cb_onTargetFound_Landroid_view_View_Landroid_support_v7_widget_RecyclerView_State_Landroid_support_v7_widget_RecyclerView_SmoothScroller_Action_ == null)
+					cb_onTargetFound_Landroid_view_View_Landroid_support_v7_widget_RecyclerView_State_Landroid_support_v7_widget_RecyclerView_SmoothScroller_Action_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) n_OnTargetFound_Landroid_view_View_Landroid_support_v7_widget_RecyclerView_State_Landroid_support_v7_widget_RecyclerView_SmoothScroller_Action_);
+				return cb_onTargetFound_Landroid_view_View_Landroid_support_v7_widget_RecyclerView_State_Landroid_support_v7_widget_RecyclerView_SmoothScroller_Action_;
+			}
+
+			static void n_OnTargetFound_Landroid_view_View_Landroid_support_v7_widget_RecyclerView_State_Landroid_support_v7_widget_RecyclerView_SmoothScroller_Action_ (IntPtr jnienv, IntPtr native__this, IntPtr native_targetView, IntPtr native_state, IntPtr native_action)
+			{
+				var __this = Java.Lang.Object.GetObject<Android.Support.V7.Widget.RecyclerView.SmoothScroller> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				var targetView = Java.Lang.Object.GetObject<Android.Views.View> (native_targetView, JniHandleOwnership.DoNotTransfer);
+				var state = Java.Lang.Object.GetObject<Android.Support.V7.Widget.RecyclerView.State> (native_state, JniHandleOwnership.DoNotTransfer);
+				var action = Java.Lang.Object.GetObject<Android.Support.V7.Widget.RecyclerView.SmoothScroller.Action> (native_action, JniHandleOwnership.DoNotTransfer);
+				__this.OnTargetFound (targetView, state, action);
+			}
 
 			[Register ("android/support/v7/widget/RecyclerView$SmoothScroller$Action", DoNotGenerateAcw=true)]
 			public class Action : Java.Lang.Object {
