@@ -16,7 +16,7 @@ namespace Tests {
 		public void ConstructorsReachJavaAndSubclassAnswersJava ()
 		{
 			var context = new Context ();
-			var record = Java.Record (() => {
+			var record = JavaSide.Record (() => {
 				new RecyclerView (context);
 				new RecyclerView (context, null);
 				new RecyclerView (context, null, 7);
@@ -29,7 +29,7 @@ namespace Tests {
 
 			var list = new FixedList (context);
 			Assert.True (JNIEnv.IsInstanceOf (list.Handle, JNIEnv.FindClass ("android/support/v7/widget/RecyclerView")));
-			Assert.True (JNIEnv.CallBooleanMethod (list.Handle, Java.Id (list.Handle, "hasFixedSize", "()Z")));
+			Assert.True (JNIEnv.CallBooleanMethod (list.Handle, JavaSide.Id (list.Handle, "hasFixedSize", "()Z")));
 		}
 	}
 }

@@ -8,7 +8,7 @@ using Xunit;
 namespace Tests {
 
 	/// <summary>Plays the Java side through the stand-in, as Java code on a device would.</summary>
-	static class Java {
+	static class JavaSide {
 		public static IntPtr Id (IntPtr obj, string name, string sig) => JNIEnv.GetMethodID (JNIEnv.GetObjectClass (obj), name, sig);
 
 		/// <summary>A plain Java object of a bound class, as Java would hand one in.</summary>
