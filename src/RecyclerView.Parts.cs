@@ -435,6 +435,14 @@ namespace Android.Support.V7.Widget {
 				__this.OnTargetFound (targetView, state, action);
 			}
 
+			[Register ("stop", "()V", "")]
+			protected void Stop ()
+			{
+				if (id_stop == IntPtr.Zero)
+					id_stop = JNIEnv.GetMethodID (class_ref, "stop", "()V");
+				JNIEnv.CallVoidMethod (Handle, id_stop);
+			}
+
 			[Register ("android/support/v7/widget/RecyclerView$SmoothScroller$Action", DoNotGenerateAcw=true)]
 			public class Action : Java.Lang.Object {
 				protected Action (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
