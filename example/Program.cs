@@ -36,7 +36,8 @@ for (int i = 0; i < count; i++) {
 }
 string added = JNIEnv.CallRecord.Last (line => line.StartsWith ($"{RV}.addOnItemTouchListener"));
 var listener = (IntPtr) long.Parse (added.Substring (added.IndexOf ('@') + 1));
-IntPtr motion = JNIEnv.StartCreateInstance (JNIEnv.FindClass ("android/view/MotionEvent"), JNIEnv.GetMethodID (JNIEnv.FindClass ("android/view/MotionEvent"), "<init>", "()V"));
+IntPtr motionClass = JNIEnv.FindClass ("android/view/MotionEvent");
+IntPtr motion = JNIEnv.StartCreateInstance (motionClass, JNIEnv.GetMethodID (motionClass, "<init>", "()V"));
 JNIEnv.CallVoidMethod (listener, Id (listener, "onTouchEvent", $"(L{RV};Landroid/view/MotionEvent;)V"), new JValue (list), new JValue (motion));
 
 Console.WriteLine ("calls that reached the Java side:");

@@ -202,7 +202,7 @@ namespace Tests {
 			string[] record = JavaSide.Record (() => { list.InterceptTouchEvent += intercept; list.TouchEvent += touch; });
 			Assert.Equal (2, record.Length);
 			Assert.StartsWith ($"{RV}.addOnItemTouchListener(L{RV}$OnItemTouchListener;)V @", record [1]);
-			var listener = (IntPtr) long.Parse (record [1].Substring (record [1].IndexOf ('@') + 1));
+			var listener = JavaSide.HandleIn (record [1]);
 
 			IntPtr motion = JavaSide.New ("android/view/MotionEvent");
 			const string sig = $"(L{RV};Landroid/view/MotionEvent;)";
@@ -242,7 +242,7 @@ namespace Tests {
 			RecyclerView.ViewHolder heard = null;
 			EventHandler<RecyclerView.RecyclerEventArgs> handler = (s, e) => heard = e.Holder;
 			string[] record = JavaSide.Record (() => list.RecyclerEvent += handler);
-			var implementor = (IntPtr) long.Parse (record [1].Substring (record [1].IndexOf ('@') + 1));
+			var implementor = JavaSide.HandleIn (record [1]);
 			JNIEnv.CallVoidMethod (implementor, JavaSide.Id (implementor, "onViewRecycled", sig), new JValue (holder));
 			Assert.Same (holder, heard);
 			Assert.Equal (new [] { $"{RV}.setRecyclerListener(L{RV}$RecyclerListener;)V null" }, JavaSide.Record (() => list.RecyclerEvent -= handler));
