@@ -8,7 +8,7 @@ namespace Android.Support.V7.Widget
 	public class GridLayoutManager : global::Android.Support.V7.Widget.LinearLayoutManager {
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v7.widget']/class[@name='GridLayoutManager']/field[@name='DEFAULT_SPAN_COUNT']"
 		[Register ("DEFAULT_SPAN_COUNT")]
-		public const int DefaultSpanCount = (int) -1;
+		public const int DefaultSpanCount = -1;
 		internal static IntPtr java_class_handle;
 
 		protected GridLayoutManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
@@ -255,7 +255,7 @@ namespace Android.Support.V7.Widget
 		public class LayoutParams : global::Android.Support.V7.Widget.RecyclerView.LayoutParams {
 			// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v7.widget']/class[@name='GridLayoutManager.LayoutParams']/field[@name='INVALID_SPAN_ID']"
 			[Register ("INVALID_SPAN_ID")]
-			public const int InvalidSpanId = (int) -1;
+			public const int InvalidSpanId = -1;
 			internal new static IntPtr java_class_handle;
 
 			protected LayoutParams (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}

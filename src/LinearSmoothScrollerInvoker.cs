@@ -33,7 +33,7 @@ namespace Android.Support.V7.Widget {
 				id_computeScrollVectorForPosition_I = JNIEnv.GetMethodID (class_ref, "computeScrollVectorForPosition", "(I)Landroid/graphics/PointF;");
 			// TransferLocalRef hands the returned local reference to the PointF wrapper, so it is
 			// not deleted here.
-			return global::Java.Lang.Object.GetObject<global::Android.Graphics.PointF>(JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_computeScrollVectorForPosition_I, new JValue (targetPosition)), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Android.Graphics.PointF>(JNIEnv.CallObjectMethod (Handle, id_computeScrollVectorForPosition_I, new JValue (targetPosition)), JniHandleOwnership.TransferLocalRef);
 		}
 
 	}

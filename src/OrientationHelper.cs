@@ -26,13 +26,13 @@ namespace Android.Support.V7.Widget {
 		/// </summary>
 		/// <java-name>HORIZONTAL</java-name>
 		[global::Android.Runtime.Register ("HORIZONTAL")]
-		public const int Horizontal = (int) 0;
+		public const int Horizontal = 0;
 		/// <summary>
 		/// <para>Constant value for vertical orientation.</para>
 		/// </summary>
 		/// <java-name>VERTICAL</java-name>
 		[global::Android.Runtime.Register ("VERTICAL")]
-		public const int Vertical = (int) 1;
+		public const int Vertical = 1;
 		/// <summary>
 		/// Holds the JNI field ID for mLayoutManager. It is zero until the getter or the setter
 		/// first runs, and both accessors share it.
@@ -61,12 +61,12 @@ namespace Android.Support.V7.Widget {
 					mLayoutManager_jfieldId = JNIEnv.GetFieldID (class_ref, "mLayoutManager", "Landroid/support/v7/widget/RecyclerView$LayoutManager;");
 				// The managed value has to be turned into a JNI handle before SetField can store
 				// it. That conversion creates a local reference owned by this setter.
-				IntPtr local_value = JNIEnv.ToLocalJniHandle (value);
-				JNIEnv.SetField (Handle, mLayoutManager_jfieldId, local_value);
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
+				JNIEnv.SetField (Handle, mLayoutManager_jfieldId, native_value);
 				// Once the field is set, the Java object keeps its own reference. Deleting the
 				// temporary local reference stops repeated assignments from piling up local
 				// references.
-				JNIEnv.DeleteLocalRef (local_value);
+				JNIEnv.DeleteLocalRef (native_value);
 			}
 		}
 		/// <summary>
