@@ -565,25 +565,25 @@ namespace Android.Support.V7.Widget
 				return cb_onAnimationCancel_Landroid_view_View_;
 			}
 
-			static void n_OnAnimationCancel_Landroid_view_View_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			static void n_OnAnimationCancel_Landroid_view_View_ (IntPtr jnienv, IntPtr native__this, IntPtr native_view)
 			{
 				global::Android.Support.V7.Widget.DefaultItemAnimator.VpaListenerAdapter __this = global::Java.Lang.Object.GetObject<global::Android.Support.V7.Widget.DefaultItemAnimator.VpaListenerAdapter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
-				__this.OnAnimationCancel (p0);
+				global::Android.Views.View view = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_view, JniHandleOwnership.DoNotTransfer);
+				__this.OnAnimationCancel (view);
 			}
 #pragma warning restore 0169
 
 			static IntPtr id_onAnimationCancel_Landroid_view_View_;
 			// Metadata.xml XPath interface reference: path="/api/package[@name='android.support.v4.view']/interface[@name='ViewPropertyAnimatorListener']/method[@name='onAnimationCancel' and count(parameter)=1 and parameter[1][@type='android.view.View']]"
 			[Register ("onAnimationCancel", "(Landroid/view/View;)V", "GetOnAnimationCancel_Landroid_view_View_Handler")]
-			public virtual unsafe void OnAnimationCancel (global::Android.Views.View p0)
+			public virtual unsafe void OnAnimationCancel (global::Android.Views.View view)
 			{
 				if (id_onAnimationCancel_Landroid_view_View_ == IntPtr.Zero)
 					id_onAnimationCancel_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "onAnimationCancel", "(Landroid/view/View;)V");
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_onAnimationCancel_Landroid_view_View_, new JValue (p0));
+					JNIEnv.CallVoidMethod  (Handle, id_onAnimationCancel_Landroid_view_View_, new JValue (view));
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onAnimationCancel", "(Landroid/view/View;)V"), new JValue (p0));
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onAnimationCancel", "(Landroid/view/View;)V"), new JValue (view));
 			}
 
 			static Delegate cb_onAnimationEnd_Landroid_view_View_;
@@ -595,25 +595,25 @@ namespace Android.Support.V7.Widget
 				return cb_onAnimationEnd_Landroid_view_View_;
 			}
 
-			static void n_OnAnimationEnd_Landroid_view_View_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			static void n_OnAnimationEnd_Landroid_view_View_ (IntPtr jnienv, IntPtr native__this, IntPtr native_view)
 			{
 				global::Android.Support.V7.Widget.DefaultItemAnimator.VpaListenerAdapter __this = global::Java.Lang.Object.GetObject<global::Android.Support.V7.Widget.DefaultItemAnimator.VpaListenerAdapter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
-				__this.OnAnimationEnd (p0);
+				global::Android.Views.View view = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_view, JniHandleOwnership.DoNotTransfer);
+				__this.OnAnimationEnd (view);
 			}
 #pragma warning restore 0169
 
 			static IntPtr id_onAnimationEnd_Landroid_view_View_;
 			// Metadata.xml XPath interface reference: path="/api/package[@name='android.support.v4.view']/interface[@name='ViewPropertyAnimatorListener']/method[@name='onAnimationEnd' and count(parameter)=1 and parameter[1][@type='android.view.View']]"
 			[Register ("onAnimationEnd", "(Landroid/view/View;)V", "GetOnAnimationEnd_Landroid_view_View_Handler")]
-			public virtual unsafe void OnAnimationEnd (global::Android.Views.View p0)
+			public virtual unsafe void OnAnimationEnd (global::Android.Views.View view)
 			{
 				if (id_onAnimationEnd_Landroid_view_View_ == IntPtr.Zero)
 					id_onAnimationEnd_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "onAnimationEnd", "(Landroid/view/View;)V");
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_onAnimationEnd_Landroid_view_View_, new JValue (p0));
+					JNIEnv.CallVoidMethod  (Handle, id_onAnimationEnd_Landroid_view_View_, new JValue (view));
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onAnimationEnd", "(Landroid/view/View;)V"), new JValue (p0));
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onAnimationEnd", "(Landroid/view/View;)V"), new JValue (view));
 			}
 
 			static Delegate cb_onAnimationStart_Landroid_view_View_;
@@ -625,25 +625,25 @@ namespace Android.Support.V7.Widget
 				return cb_onAnimationStart_Landroid_view_View_;
 			}
 
-			static void n_OnAnimationStart_Landroid_view_View_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			static void n_OnAnimationStart_Landroid_view_View_ (IntPtr jnienv, IntPtr native__this, IntPtr native_view)
 			{
 				global::Android.Support.V7.Widget.DefaultItemAnimator.VpaListenerAdapter __this = global::Java.Lang.Object.GetObject<global::Android.Support.V7.Widget.DefaultItemAnimator.VpaListenerAdapter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
-				__this.OnAnimationStart (p0);
+				global::Android.Views.View view = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_view, JniHandleOwnership.DoNotTransfer);
+				__this.OnAnimationStart (view);
 			}
 #pragma warning restore 0169
 
 			static IntPtr id_onAnimationStart_Landroid_view_View_;
 			// Metadata.xml XPath interface reference: path="/api/package[@name='android.support.v4.view']/interface[@name='ViewPropertyAnimatorListener']/method[@name='onAnimationStart' and count(parameter)=1 and parameter[1][@type='android.view.View']]"
 			[Register ("onAnimationStart", "(Landroid/view/View;)V", "GetOnAnimationStart_Landroid_view_View_Handler")]
-			public virtual unsafe void OnAnimationStart (global::Android.Views.View p0)
+			public virtual unsafe void OnAnimationStart (global::Android.Views.View view)
 			{
 				if (id_onAnimationStart_Landroid_view_View_ == IntPtr.Zero)
 					id_onAnimationStart_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "onAnimationStart", "(Landroid/view/View;)V");
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_onAnimationStart_Landroid_view_View_, new JValue (p0));
+					JNIEnv.CallVoidMethod  (Handle, id_onAnimationStart_Landroid_view_View_, new JValue (view));
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onAnimationStart", "(Landroid/view/View;)V"), new JValue (p0));
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onAnimationStart", "(Landroid/view/View;)V"), new JValue (view));
 			}
 
 		}

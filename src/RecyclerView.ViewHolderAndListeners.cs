@@ -180,13 +180,13 @@ namespace Android.Support.V7.Widget {
 			/// Called from Java's fling; goes through the C# virtual Fling so a subclass override
 			/// runs.
 			/// </summary>
-			static void n_Fling_II (IntPtr jnienv, IntPtr native__this, int p0, int p1) {
+			static void n_Fling_II (IntPtr jnienv, IntPtr native__this, int velocityX, int velocityY) {
 				ViewFlinger __this = Java.Lang.Object.GetObject<ViewFlinger> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				__this.Fling (p0, p1);
+				__this.Fling (velocityX, velocityY);
 			}
 
 			[Register ("fling", "(II)V", "GetFling_IIHandler")]
-			public virtual void Fling (int p0, int p1) {
+			public virtual void Fling (int velocityX, int velocityY) {
 				if (id_fling_II == IntPtr.Zero)
 					id_fling_II = JNIEnv.GetMethodID (class_ref, "fling", "(II)V");
 				// A plain ViewFlinger calls fling virtually. A subclass reaching this body is
@@ -195,9 +195,9 @@ namespace Android.Support.V7.Widget {
 				// override endlessly. On that path the method ID is looked up on every call
 				// instead of cached.
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_fling_II, new JValue[] { new JValue (p0), new JValue (p1) });
+					JNIEnv.CallVoidMethod (Handle, id_fling_II, new JValue[] { new JValue (velocityX), new JValue (velocityY) });
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "fling", "(II)V"), new JValue[] { new JValue (p0), new JValue (p1) });
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "fling", "(II)V"), new JValue[] { new JValue (velocityX), new JValue (velocityY) });
 			}
 
 			/// <summary>
@@ -232,9 +232,9 @@ namespace Android.Support.V7.Widget {
 				return cb_smoothScrollBy_II;
 			}
 
-			static void n_SmoothScrollBy_II (IntPtr jnienv, IntPtr native__this, int p0, int p1) {
+			static void n_SmoothScrollBy_II (IntPtr jnienv, IntPtr native__this, int dx, int dy) {
 				ViewFlinger __this = Java.Lang.Object.GetObject<ViewFlinger> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				__this.SmoothScrollBy (p0, p1);
+				__this.SmoothScrollBy (dx, dy);
 			}
 
 			/// <summary>
@@ -242,13 +242,13 @@ namespace Android.Support.V7.Widget {
 			/// own method ID, handler and n_ callback; the integers go to Java unchanged.
 			/// </summary>
 			[Register ("smoothScrollBy", "(II)V", "GetSmoothScrollBy_IIHandler")]
-			public virtual void SmoothScrollBy (int p0, int p1) {
+			public virtual void SmoothScrollBy (int dx, int dy) {
 				if (id_smoothScrollBy_II == IntPtr.Zero)
 					id_smoothScrollBy_II = JNIEnv.GetMethodID (class_ref, "smoothScrollBy", "(II)V");
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_smoothScrollBy_II, new JValue[] { new JValue (p0), new JValue (p1) });
+					JNIEnv.CallVoidMethod (Handle, id_smoothScrollBy_II, new JValue[] { new JValue (dx), new JValue (dy) });
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "smoothScrollBy", "(II)V"), new JValue[] { new JValue (p0), new JValue (p1) });
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "smoothScrollBy", "(II)V"), new JValue[] { new JValue (dx), new JValue (dy) });
 			}
 
 			static Delegate GetSmoothScrollBy_IIIHandler () {
@@ -257,19 +257,19 @@ namespace Android.Support.V7.Widget {
 				return cb_smoothScrollBy_III;
 			}
 
-			static void n_SmoothScrollBy_III (IntPtr jnienv, IntPtr native__this, int p0, int p1, int p2) {
+			static void n_SmoothScrollBy_III (IntPtr jnienv, IntPtr native__this, int dx, int dy, int p2) {
 				ViewFlinger __this = Java.Lang.Object.GetObject<ViewFlinger> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				__this.SmoothScrollBy (p0, p1, p2);
+				__this.SmoothScrollBy (dx, dy, p2);
 			}
 
 			[Register ("smoothScrollBy", "(III)V", "GetSmoothScrollBy_IIIHandler")]
-			public virtual void SmoothScrollBy (int p0, int p1, int p2) {
+			public virtual void SmoothScrollBy (int dx, int dy, int p2) {
 				if (id_smoothScrollBy_III == IntPtr.Zero)
 					id_smoothScrollBy_III = JNIEnv.GetMethodID (class_ref, "smoothScrollBy", "(III)V");
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_smoothScrollBy_III, new JValue[] { new JValue (p0), new JValue (p1), new JValue (p2) });
+					JNIEnv.CallVoidMethod (Handle, id_smoothScrollBy_III, new JValue[] { new JValue (dx), new JValue (dy), new JValue (p2) });
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "smoothScrollBy", "(III)V"), new JValue[] { new JValue (p0), new JValue (p1), new JValue (p2) });
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "smoothScrollBy", "(III)V"), new JValue[] { new JValue (dx), new JValue (dy), new JValue (p2) });
 			}
 
 			static Delegate GetSmoothScrollBy_IIILandroid_view_animation_Interpolator_Handler () {
@@ -278,22 +278,22 @@ namespace Android.Support.V7.Widget {
 				return cb_smoothScrollBy_IIILandroid_view_animation_Interpolator_;
 			}
 
-			static void n_SmoothScrollBy_IIILandroid_view_animation_Interpolator_ (IntPtr jnienv, IntPtr native__this, int p0, int p1, int p2, IntPtr native_p3) {
+			static void n_SmoothScrollBy_IIILandroid_view_animation_Interpolator_ (IntPtr jnienv, IntPtr native__this, int dx, int dy, int p2, IntPtr native_interpolator) {
 				ViewFlinger __this = Java.Lang.Object.GetObject<ViewFlinger> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// The interpolator handle is mapped to an IInterpolator wrapper without taking
 				// ownership, as the Java caller holds the reference.
-				Android.Views.Animations.IInterpolator p3 = Java.Lang.Object.GetObject<Android.Views.Animations.IInterpolator> (native_p3, JniHandleOwnership.DoNotTransfer);
-				__this.SmoothScrollBy (p0, p1, p2, p3);
+				Android.Views.Animations.IInterpolator interpolator = Java.Lang.Object.GetObject<Android.Views.Animations.IInterpolator> (native_interpolator, JniHandleOwnership.DoNotTransfer);
+				__this.SmoothScrollBy (dx, dy, p2, interpolator);
 			}
 
 			[Register ("smoothScrollBy", "(IIILandroid/view/animation/Interpolator;)V", "GetSmoothScrollBy_IIILandroid_view_animation_Interpolator_Handler")]
-			public virtual void SmoothScrollBy (int p0, int p1, int p2, Android.Views.Animations.IInterpolator p3) {
+			public virtual void SmoothScrollBy (int dx, int dy, int p2, Android.Views.Animations.IInterpolator interpolator) {
 				if (id_smoothScrollBy_IIILandroid_view_animation_Interpolator_ == IntPtr.Zero)
 					id_smoothScrollBy_IIILandroid_view_animation_Interpolator_ = JNIEnv.GetMethodID (class_ref, "smoothScrollBy", "(IIILandroid/view/animation/Interpolator;)V");
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_smoothScrollBy_IIILandroid_view_animation_Interpolator_, new JValue[] { new JValue (p0), new JValue (p1), new JValue (p2), new JValue (p3) });
+					JNIEnv.CallVoidMethod (Handle, id_smoothScrollBy_IIILandroid_view_animation_Interpolator_, new JValue[] { new JValue (dx), new JValue (dy), new JValue (p2), new JValue (interpolator) });
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "smoothScrollBy", "(IIILandroid/view/animation/Interpolator;)V"), new JValue[] { new JValue (p0), new JValue (p1), new JValue (p2), new JValue (p3) });
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "smoothScrollBy", "(IIILandroid/view/animation/Interpolator;)V"), new JValue[] { new JValue (dx), new JValue (dy), new JValue (p2), new JValue (interpolator) });
 			}
 
 			static Delegate GetSmoothScrollBy_IIIIHandler () {
@@ -302,19 +302,19 @@ namespace Android.Support.V7.Widget {
 				return cb_smoothScrollBy_IIII;
 			}
 
-			static void n_SmoothScrollBy_IIII (IntPtr jnienv, IntPtr native__this, int p0, int p1, int p2, int p3) {
+			static void n_SmoothScrollBy_IIII (IntPtr jnienv, IntPtr native__this, int dx, int dy, int p2, int p3) {
 				ViewFlinger __this = Java.Lang.Object.GetObject<ViewFlinger> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				__this.SmoothScrollBy (p0, p1, p2, p3);
+				__this.SmoothScrollBy (dx, dy, p2, p3);
 			}
 
 			[Register ("smoothScrollBy", "(IIII)V", "GetSmoothScrollBy_IIIIHandler")]
-			public virtual void SmoothScrollBy (int p0, int p1, int p2, int p3) {
+			public virtual void SmoothScrollBy (int dx, int dy, int p2, int p3) {
 				if (id_smoothScrollBy_IIII == IntPtr.Zero)
 					id_smoothScrollBy_IIII = JNIEnv.GetMethodID (class_ref, "smoothScrollBy", "(IIII)V");
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_smoothScrollBy_IIII, new JValue[] { new JValue (p0), new JValue (p1), new JValue (p2), new JValue (p3) });
+					JNIEnv.CallVoidMethod (Handle, id_smoothScrollBy_IIII, new JValue[] { new JValue (dx), new JValue (dy), new JValue (p2), new JValue (p3) });
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "smoothScrollBy", "(IIII)V"), new JValue[] { new JValue (p0), new JValue (p1), new JValue (p2), new JValue (p3) });
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "smoothScrollBy", "(IIII)V"), new JValue[] { new JValue (dx), new JValue (dy), new JValue (p2), new JValue (p3) });
 			}
 
 			static Delegate GetStopHandler () {

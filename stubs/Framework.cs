@@ -220,9 +220,9 @@ namespace Android.Support.V4.View {
 
 	[Register ("android/support/v4/view/ViewPropertyAnimatorListener", "", "")]
 	public interface IViewPropertyAnimatorListener : IJavaObject {
-		void OnAnimationCancel (Android.Views.View p0);
-		void OnAnimationEnd (Android.Views.View p0);
-		void OnAnimationStart (Android.Views.View p0);
+		void OnAnimationCancel (Android.Views.View view);
+		void OnAnimationEnd (Android.Views.View view);
+		void OnAnimationStart (Android.Views.View view);
 	}
 }
 

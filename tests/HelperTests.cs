@@ -58,8 +58,8 @@ namespace Tests {
 			public class Flinger : ViewFlinger {
 				public readonly List<string> Heard = new List<string> ();
 				public Flinger (RecyclerView list) : base (list) {}
-				public override void Fling (int p0, int p1) => Heard.Add ($"fling {p0} {p1}");
-				public override void SmoothScrollBy (int p0, int p1, int p2, IInterpolator p3) => Heard.Add ($"smooth {p0} {p1} {p2} {p3 != null}");
+				public override void Fling (int velocityX, int velocityY) => Heard.Add ($"fling {velocityX} {velocityY}");
+				public override void SmoothScrollBy (int dx, int dy, int p2, IInterpolator interpolator) => Heard.Add ($"smooth {dx} {dy} {p2} {interpolator != null}");
 				public override void Run () { Heard.Add ("run"); base.Run (); }
 			}
 		}
